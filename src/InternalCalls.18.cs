@@ -1,7 +1,4 @@
 using System;
-using UnityEngine.Bindings;
-using UnityEngine.Scripting;
-using UnityEngine.Rendering;
 using UnityEngine;
 
 namespace UnityEngineProxy
