@@ -30,7 +30,7 @@ namespace UnityEngineProxy.Tests
             var obj = new object();
             var buffer = new byte[16];
             InternalCalls.NetworkTransport_CUSTOM_SendWrapper(0, 0, 0, buffer, buffer.Length, IntPtr.Zero);
-            InternalCalls.GUIStyle_Set_Custom_PropWordWrap(obj, true);
+            InternalCalls.ConnectionSimulatorConfig_CUSTOM_ConnectionSimulatorConfig(obj, 0, 0, 0, 0, 0f);
             return (new WeakReference(obj), new WeakReference(buffer));
         }
 
