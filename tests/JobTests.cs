@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine.AI;
-using WinRTBridge;
 using Xunit;
 
 namespace UnityEngineProxy.Tests
@@ -12,13 +11,8 @@ namespace UnityEngineProxy.Tests
         // An engine object, with the native pointer that the engine gives it.
         internal static UnityEngine.Object EngineObject() => new UnityEngine.Object { m_CachedPtr = Marshal.AllocHGlobal(1) };
 
-        // A managed object that the engine holds, and so has retained once.
-        internal static object HeldObject()
-        {
-            var obj = new object();
-            GCHandledObjects.ObjectToGCHandleRetain(obj);
-            return obj;
-        }
+        // A managed object, that reaches the engine by GC handle.
+        internal static object ManagedObject() => new object();
 
         // A value set on one object is read back from it, and not from another object.
         private static void AssertKeptPerObject<T>(Action<object, T> set, Func<object, T> get, T value, Func<object> newObject)
@@ -46,16 +40,16 @@ namespace UnityEngineProxy.Tests
         public void Rendering() => AssertKeptPerObject(InternalCalls.WebCamTexture_Set_Custom_PropRequestedFPS, InternalCalls.WebCamTexture_Get_Custom_PropRequestedFPS, 30f, EngineObject);
 
         [Fact]
-        public void GuiAndText() => AssertKeptPerObject(InternalCalls.GUIStyle_Set_Custom_PropWordWrap, InternalCalls.GUIStyle_Get_Custom_PropWordWrap, true, HeldObject);
+        public void GuiAndText() => AssertKeptPerObject(InternalCalls.GUIStyle_Set_Custom_PropWordWrap, InternalCalls.GUIStyle_Get_Custom_PropWordWrap, true, ManagedObject);
 
         [Fact]
-        public void InputDevicesAndVR() => AssertKeptPerObject(InternalCalls.TouchScreenKeyboard_Set_Custom_PropActive, InternalCalls.TouchScreenKeyboard_Get_Custom_PropActive, true, HeldObject);
+        public void InputDevicesAndVR() => AssertKeptPerObject(InternalCalls.TouchScreenKeyboard_Set_Custom_PropActive, InternalCalls.TouchScreenKeyboard_Get_Custom_PropActive, true, ManagedObject);
 
         [Fact]
         public void AnimationAndPlayables() => AssertKeptPerObject(InternalCalls.AnimationClip_Set_Custom_PropFrameRate, InternalCalls.AnimationClip_Get_Custom_PropFrameRate, 24f, EngineObject);
 
         [Fact]
-        public void NetworkingAndWeb() => AssertKeptPerObject(InternalCalls.UnityWebRequest_Set_Custom_PropUseHttpContinue, InternalCalls.UnityWebRequest_Get_Custom_PropUseHttpContinue, true, HeldObject);
+        public void NetworkingAndWeb() => AssertKeptPerObject(InternalCalls.UnityWebRequest_Set_Custom_PropUseHttpContinue, InternalCalls.UnityWebRequest_Get_Custom_PropUseHttpContinue, true, ManagedObject);
 
         [Fact]
         public void Navigation()
@@ -68,7 +62,7 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void ScenesAssetsAndObjects()
         {
-            AssertKeptPerObject(InternalCalls.AsyncOperation_Set_Custom_PropAllowSceneActivation, InternalCalls.AsyncOperation_Get_Custom_PropAllowSceneActivation, true, HeldObject);
+            AssertKeptPerObject(InternalCalls.AsyncOperation_Set_Custom_PropAllowSceneActivation, InternalCalls.AsyncOperation_Get_Custom_PropAllowSceneActivation, true, ManagedObject);
             Assert.Null(InternalCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(typeof(JobTests)));
             Assert.Null(InternalCalls.Resources_CUSTOM_FindObjectsOfTypeAll(typeof(JobTests)));
         }
@@ -77,7 +71,7 @@ namespace UnityEngineProxy.Tests
         public void ApplicationAndSystem()
         {
             Assert.True(InternalCalls.IsPlatformInvokeSupported());
-            AssertKeptPerObject(InternalCalls.Sampler_Set_Custom_PropEnabled, InternalCalls.Sampler_Get_Custom_PropEnabled, true, HeldObject);
+            AssertKeptPerObject(InternalCalls.Sampler_Set_Custom_PropEnabled, InternalCalls.Sampler_Get_Custom_PropEnabled, true, ManagedObject);
         }
 
         [Fact]

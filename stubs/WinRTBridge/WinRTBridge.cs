@@ -9,10 +9,10 @@ namespace WinRTBridge
 {
     public static class GCHandledObjects
     {
-        // Each retained object keeps one handle, and with it stays alive, until its last retain is freed.
+        // Each retained object keeps a strong handle, and with it stays alive, until its last retain is freed.
         private static readonly Dictionary<object, (GCHandle Handle, int Retains)> retained = new(ReferenceEqualityComparer.Instance);
-        // An array's handle is weak: it reaches the array without pinning it or keeping it alive,
-        // and is freed when the array is collected.
+        // The handle given to the engine for an object or array is weak and the same for as long as it lives:
+        // it reaches it without pinning it or keeping it alive, and is freed when it is collected.
         private static readonly ConditionalWeakTable<object, WeakHandle> arrays = new();
 
         private sealed class WeakHandle
@@ -31,7 +31,7 @@ namespace WinRTBridge
                 if (!retained.TryGetValue(obj, out var entry))
                     entry = (GCHandle.Alloc(obj), 0);
                 retained[obj] = (entry.Handle, entry.Retains + 1);
-                return GCHandle.ToIntPtr(entry.Handle).ToInt64();
+                return ArrayToGCHandle(obj);
             }
         }
 
