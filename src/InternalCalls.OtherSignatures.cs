@@ -25,11 +25,11 @@ namespace UnityEngineProxy
             GCHandledObjects.FreeRetainedGCHandledObject(topologyInt_gcHandlePtr);
             return ret;
         }
-        public static unsafe int NetworkTransport_CUSTOM_Connect(int hostId, string address, int port, int exeptionConnectionId, IntPtr error)
+        public static unsafe int NetworkTransport_CUSTOM_Connect(int hostId, string address, int port, int exceptionConnectionId, IntPtr error)
         {
             fixed (char* address_pinned_unsafe = address)
             {
-                var ret = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, new IntPtr(address_pinned_unsafe), port, exeptionConnectionId, error);
+                var ret = PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId, new IntPtr(address_pinned_unsafe), port, exceptionConnectionId, error);
                 return ret;
             }
         }
@@ -38,12 +38,12 @@ namespace UnityEngineProxy
             var ret = PInvokeCalls.NetworkTransport_CUSTOM_Internal_ConnectEndPoint(hostId, sockAddrStorage, sockAddrStorageLen, exceptionConnectionId, error);
             return ret;
         }
-        public static unsafe int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId, string address, int port, int exeptionConnectionId, IntPtr error, object conf)
+        public static unsafe int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId, string address, int port, int exceptionConnectionId, IntPtr error, object conf)
         {
             fixed (char* address_pinned_unsafe = address)
             {
                 var conf_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(conf);
-                var ret = PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, new IntPtr(address_pinned_unsafe), port, exeptionConnectionId, error, conf_gcHandlePtr);
+                var ret = PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId, new IntPtr(address_pinned_unsafe), port, exceptionConnectionId, error, conf_gcHandlePtr);
                 GCHandledObjects.FreeRetainedGCHandledObject(conf_gcHandlePtr);
                 return ret;
             }
@@ -416,33 +416,33 @@ namespace UnityEngineProxy
         }
         public static void CommandBuffer_CUSTOM_SetRenderTarget_ColDepth(object self, IntPtr color, IntPtr depth, int mipLevel, int cubemapFace, int depthSlice)
         {
-            var gcTrackedObject = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_ColDepth(gcTrackedObject, color, depth, mipLevel, cubemapFace, depthSlice);
-            GCHandledObjects.FreeRetainedGCHandledObject(gcTrackedObject);
+            var self_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_ColDepth(self_gcHandlePtr, color, depth, mipLevel, cubemapFace, depthSlice);
+            GCHandledObjects.FreeRetainedGCHandledObject(self_gcHandlePtr);
         }
         public static void CommandBuffer_CUSTOM_SetRenderTarget_Multiple(object self, object color, IntPtr depth)
         {
-            var gcTrackedObject = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Multiple(gcTrackedObject, GCHandledObjects.ArrayToGCHandle(color), depth);
-            GCHandledObjects.FreeRetainedGCHandledObject(gcTrackedObject);
+            var self_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Multiple(self_gcHandlePtr, GCHandledObjects.ArrayToGCHandle(color), depth);
+            GCHandledObjects.FreeRetainedGCHandledObject(self_gcHandlePtr);
         }
         public static void CommandBuffer_CUSTOM_Blit_Texture(object self, object source, IntPtr dest, object mat, int pass)
         {
-            var gcTrackedObject = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(gcTrackedObject, (source != null ? ((UnityEngine.Object)source).m_CachedPtr : System.IntPtr.Zero), dest, (mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero), pass);
-            GCHandledObjects.FreeRetainedGCHandledObject(gcTrackedObject);
+            var self_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(self_gcHandlePtr, (source != null ? ((UnityEngine.Object)source).m_CachedPtr : System.IntPtr.Zero), dest, (mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero), pass);
+            GCHandledObjects.FreeRetainedGCHandledObject(self_gcHandlePtr);
         }
         public static void CommandBuffer_CUSTOM_Blit_Identifier(object self, IntPtr source, IntPtr dest, object mat, int pass)
         {
-            var gcTrackedObject = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(gcTrackedObject, source, dest, (mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero), pass);
-            GCHandledObjects.FreeRetainedGCHandledObject(gcTrackedObject);
+            var self_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(self_gcHandlePtr, source, dest, (mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero), pass);
+            GCHandledObjects.FreeRetainedGCHandledObject(self_gcHandlePtr);
         }
         public static void CommandBuffer_CUSTOM_GetTemporaryRT(object self, int nameID, int width, int height, int depthBuffer, int filter, int format, int readWrite, int antiAliasing)
         {
-            var gcTrackedObject = GCHandledObjects.ObjectToGCHandleRetain(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_GetTemporaryRT(gcTrackedObject, nameID, width, height, depthBuffer, filter, format, readWrite, antiAliasing);
-            GCHandledObjects.FreeRetainedGCHandledObject(gcTrackedObject);
+            var self_gcHandlePtr = GCHandledObjects.ObjectToGCHandleRetain(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_GetTemporaryRT(self_gcHandlePtr, nameID, width, height, depthBuffer, filter, format, readWrite, antiAliasing);
+            GCHandledObjects.FreeRetainedGCHandledObject(self_gcHandlePtr);
         }
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(object self, bool clearDepth, bool clearColor, IntPtr backgroundColor, float depth)
         {

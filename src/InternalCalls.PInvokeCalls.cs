@@ -752,8 +752,8 @@ namespace UnityEngineProxy
             [DllImport(NativeEngine)] internal static extern void NavMesh_CUSTOM_RestoreNavMesh();
             [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_AddHostWrapper(long topologyInt, IntPtr ip, int port, int minTimeout, int maxTimeout);
             [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(long topologyInt, int port, int minTimeout, int maxTimeout);
-            [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_Connect(int hostId, IntPtr address, int port, int exeptionConnectionId, IntPtr error);
-            [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId, IntPtr address, int port, int exeptionConnectionId, IntPtr error, long conf);
+            [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_Connect(int hostId, IntPtr address, int port, int exceptionConnectionId, IntPtr error);
+            [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId, IntPtr address, int port, int exceptionConnectionId, IntPtr error, long conf);
             [DllImport(NativeEngine, CharSet = CharSet.Unicode)] internal static extern string NetworkTransport_CUSTOM_GetBroadcastConnectionInfo(int hostId, IntPtr port, IntPtr error);
             [DllImport(NativeEngine)] internal static extern void NetworkTransport_CUSTOM_GetBroadcastConnectionMessage(int hostId, long buffer, int bufferSize, IntPtr receivedSize, IntPtr error);
             [DllImport(NativeEngine)] internal static extern int NetworkTransport_CUSTOM_GetCurrentIncomingMessageAmount();
@@ -1224,8 +1224,8 @@ namespace UnityEngineProxy
             [DllImport(NativeEngine)] internal static extern void RelativeJoint2D_Set_Custom_PropCorrectionScale(IntPtr self, float paramValue);
             [DllImport(NativeEngine)] internal static extern void RelativeJoint2D_Set_Custom_PropMaxForce(IntPtr self, float paramValue);
             [DllImport(NativeEngine)] internal static extern void RelativeJoint2D_Set_Custom_PropMaxTorque(IntPtr self, float paramValue);
-            [DllImport(NativeEngine)] internal static extern void RenderBufferHelper_CUSTOM_SetLoadAction(IntPtr b, int a);
-            [DllImport(NativeEngine)] internal static extern void RenderBufferHelper_CUSTOM_SetStoreAction(IntPtr b, int a);
+            [DllImport(NativeEngine)] internal static extern void RenderBufferHelper_CUSTOM_SetLoadAction(IntPtr buffer, int action);
+            [DllImport(NativeEngine)] internal static extern void RenderBufferHelper_CUSTOM_SetStoreAction(IntPtr buffer, int action);
             [DllImport(NativeEngine)] internal static extern void RenderSettings_CUSTOM_Reset();
             [DllImport(NativeEngine)] internal static extern int RenderSettings_Get_Custom_PropAmbientMode();
             [DllImport(NativeEngine)] internal static extern int RenderSettings_Get_Custom_PropDefaultReflectionMode();
@@ -1239,7 +1239,7 @@ namespace UnityEngineProxy
             [DllImport(NativeEngine)] internal static extern void RenderSettings_Set_Custom_PropFogMode(int paramValue);
             [DllImport(NativeEngine)] internal static extern void RenderSettings_Set_Custom_PropReflectionBounces(int paramValue);
             [DllImport(NativeEngine)] internal static extern void RenderTexture_CUSTOM_Internal_SetDimension(IntPtr rt, int dim);
-            [DllImport(NativeEngine)] internal static extern void RenderTexture_CUSTOM_Internal_SetHeight(IntPtr mono, int width);
+            [DllImport(NativeEngine)] internal static extern void RenderTexture_CUSTOM_Internal_SetHeight(IntPtr mono, int height);
             [DllImport(NativeEngine)] internal static extern void RenderTexture_CUSTOM_Internal_SetSRGBReadWrite(IntPtr mono, bool sRGB);
             [DllImport(NativeEngine)] internal static extern void RenderTexture_CUSTOM_Internal_SetWidth(IntPtr mono, int width);
             [DllImport(NativeEngine)] internal static extern bool RenderTexture_Get_Custom_PropEnabled();

@@ -5,7 +5,7 @@ namespace UnityEngineProxy
 {
     public static partial class InternalCalls
     {
-        #region Particle System Reneder
+        #region Particle System Renderer
         public static void ParticleSystemRenderer_Set_Custom_PropVelocityScale(object self, float paramValue)
         {
             PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropVelocityScale((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue);
