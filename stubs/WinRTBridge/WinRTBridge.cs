@@ -13,7 +13,7 @@ namespace WinRTBridge
         private static readonly Dictionary<object, (GCHandle Handle, int Retains)> retained = new(ReferenceEqualityComparer.Instance);
         // The handle given to the engine for an object or array is weak and the same for as long as it lives:
         // it reaches it without pinning it or keeping it alive, and is freed when it is collected.
-        private static readonly ConditionalWeakTable<object, WeakHandle> arrays = new();
+        private static readonly ConditionalWeakTable<object, WeakHandle> weakHandles = new();
 
         private sealed class WeakHandle
         {
@@ -55,7 +55,7 @@ namespace WinRTBridge
 
         public static long ArrayToGCHandle(object array)
         {
-            return array == null ? 0 : GCHandle.ToIntPtr(arrays.GetValue(array, a => new WeakHandle(a)).Handle).ToInt64();
+            return array == null ? 0 : GCHandle.ToIntPtr(weakHandles.GetValue(array, a => new WeakHandle(a)).Handle).ToInt64();
         }
 
         public static object GCHandleToObject(long handle)
